@@ -1,0 +1,9 @@
+// Host stand-in (Mono.Android): java.io.Serializable as the bindings see it.
+using Android.Runtime;
+
+namespace Java.IO
+{
+	public interface ISerializable : IJavaObject
+	{
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for the Android SDK's class of this name, written from the C# bindings in src/.
+package com.cardinalcommerce.cardinalmobilesdk.services;
+
+import com.cardinalcommerce.cardinalmobilesdk.models.ValidateResponse;
+
+public interface CardinalInitService {
+    void onSetupCompleted(String consumerSessionId);
+
+    void onValidated(ValidateResponse validateResponse, String serverJwt);
+}

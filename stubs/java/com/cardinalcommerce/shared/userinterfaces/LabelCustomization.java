@@ -1,0 +1,7 @@
+// Stand-in for the Android SDK's class of this name, written from the C# bindings in src/.
+package com.cardinalcommerce.shared.userinterfaces;
+
+public class LabelCustomization implements java.io.Serializable {
+    public LabelCustomization() {
+    }
+}
