@@ -8,14 +8,14 @@ namespace GARMEREL.Edu.Dalberio.Droid.Bindings.Debito.Tests
 {
 	public class EnumTests
 	{
-		static void Check<T> (T constant, string name, Func<string, T?> valueOf, Func<T[]> values, int count) where T : Java.Lang.Object
+		/// <summary>names: every constant's Java name, in ordinal order.</summary>
+		static void Check<T> (T constant, Func<string, T?> valueOf, Func<T[]> values, params string[] names) where T : Java.Lang.Object
 		{
-			Assert.Equal (name, constant.ToString ());
-			Assert.Same (constant, valueOf (name));
+			Assert.Same (constant, valueOf (constant.ToString ()!));
 			var all = values ();
-			Assert.Equal (count, all.Length);
-			Assert.Contains (constant, all);
-			Assert.Equal (count, all.Select (v => v.ToString ()).Distinct ().Count ());
+			Assert.Equal (names, all.Select (v => v.ToString ()).OrderBy (n => n, StringComparer.Ordinal));
+			foreach (var value in all)
+				Assert.Same (value, valueOf (value.ToString ()!));
 			var e = Assert.Throws<Java.Lang.Throwable> (() => valueOf ("NO_SUCH_CONSTANT"));
 			Assert.Contains ("IllegalArgumentException", e.Message);
 		}
@@ -23,11 +23,13 @@ namespace GARMEREL.Edu.Dalberio.Droid.Bindings.Debito.Tests
 		[Fact]
 		public void ConstantsValueOfAndValuesReachTheJavaEnums ()
 		{
-			Check (CardinalEnvironment.Staging, "STAGING", CardinalEnvironment.ValueOf, CardinalEnvironment.Values, 4);
-			Check (CardinalRenderType.MultiSelect, "MULTI_SELECT", CardinalRenderType.ValueOf, CardinalRenderType.Values, 5);
-			Check (CardinalUiType.Native, "NATIVE", CardinalUiType.ValueOf, CardinalUiType.Values, 3);
-			Check (ButtonType.Verify, "VERIFY", ButtonType.ValueOf, ButtonType.Values, 5);
-			Check (DirectoryServerID.MasterCard, "MASTER_CARD", DirectoryServerID.ValueOf, DirectoryServerID.Values, 9);
+			Assert.Equal ("SANDBOX", CardinalEnvironment.Sandbox.ToString ());
+			Check (CardinalEnvironment.Staging, CardinalEnvironment.ValueOf, CardinalEnvironment.Values, "PRODUCTION", "QA", "SANDBOX", "STAGING");
+			Check (CardinalRenderType.MultiSelect, CardinalRenderType.ValueOf, CardinalRenderType.Values, "HTML", "MULTI_SELECT", "OOB", "OTP", "SINGLE_SELECT");
+			Check (CardinalUiType.Native, CardinalUiType.ValueOf, CardinalUiType.Values, "BOTH", "HTML", "NATIVE");
+			Check (ButtonType.Verify, ButtonType.ValueOf, ButtonType.Values, "CANCEL", "CONTINUE", "NEXT", "RESEND", "VERIFY");
+			Check (DirectoryServerID.MasterCard, DirectoryServerID.ValueOf, DirectoryServerID.Values,
+				"AMEX_STAGING", "DEFAULT", "EMVCO1", "EMVCO2", "MASTER_CARD", "VISA01", "VISA02", "VISA03", "VISA04");
 		}
 	}
 }

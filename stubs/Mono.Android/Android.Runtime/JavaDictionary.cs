@@ -14,10 +14,11 @@ namespace Android.Runtime
 			if (handle == IntPtr.Zero)
 				return null;
 			if (id_entrySet == IntPtr.Zero) {
-				id_entrySet = JNIEnv.GetMethodID (JNIEnv.ClassRef ("java/util/Map"), "entrySet", "()Ljava/util/Set;");
+				// id_entrySet last: another thread that sees it set sees the others too
 				id_toArray = JNIEnv.GetMethodID (JNIEnv.ClassRef ("java/util/Collection"), "toArray", "()[Ljava/lang/Object;");
 				id_getKey = JNIEnv.GetMethodID (JNIEnv.ClassRef ("java/util/Map$Entry"), "getKey", "()Ljava/lang/Object;");
 				id_getValue = JNIEnv.GetMethodID (JNIEnv.ClassRef ("java/util/Map$Entry"), "getValue", "()Ljava/lang/Object;");
+				id_entrySet = JNIEnv.GetMethodID (JNIEnv.ClassRef ("java/util/Map"), "entrySet", "()Ljava/util/Set;");
 			}
 			var result = new Hashtable ();
 			IntPtr set = JNIEnv.CallObjectMethod (handle, id_entrySet);
@@ -41,8 +42,8 @@ namespace Android.Runtime
 				return IntPtr.Zero;
 			IntPtr hashMap = JNIEnv.ClassRef ("java/util/HashMap");
 			if (id_ctor == IntPtr.Zero) {
-				id_ctor = JNIEnv.GetMethodID (hashMap, "<init>", "()V");
 				id_put = JNIEnv.GetMethodID (hashMap, "put", "(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;");
+				id_ctor = JNIEnv.GetMethodID (hashMap, "<init>", "()V");
 			}
 			IntPtr map = JNIEnv.NewObject (hashMap, id_ctor, null);
 			JValue* args = stackalloc JValue [2];
