@@ -26,11 +26,17 @@ namespace Android.Runtime
 				return;
 			IntPtr e = ((delegate* unmanaged<IntPtr, IntPtr>) Fn (env, 15)) (env);
 			((delegate* unmanaged<IntPtr, void>) Fn (env, 17)) (env);
-			if (id_toString == IntPtr.Zero)
-				id_toString = GetMethodID (ClassRef ("java/lang/Object"), "toString", "()Ljava/lang/String;");
-			string? text = GetString (CallObjectMethod (e, id_toString), JniHandleOwnership.TransferLocalRef);
+			string? text = JavaToString (e);
 			DeleteLocalRef (e);
 			throw new Java.Lang.Throwable (text);
+		}
+
+		/// <summary>The object's Java toString().</summary>
+		internal static string? JavaToString (IntPtr jobject)
+		{
+			if (id_toString == IntPtr.Zero)
+				id_toString = GetMethodID (ClassRef ("java/lang/Object"), "toString", "()Ljava/lang/String;");
+			return GetString (CallObjectMethod (jobject, id_toString), JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>A global reference to the class, kept for the life of the process.</summary>

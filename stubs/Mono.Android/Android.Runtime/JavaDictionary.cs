@@ -24,7 +24,8 @@ namespace Android.Runtime
 			IntPtr set = JNIEnv.CallObjectMethod (handle, id_entrySet);
 			IntPtr entries = JNIEnv.CallObjectMethod (set, id_toArray);
 			JNIEnv.DeleteLocalRef (set);
-			for (int i = 0; i < JNIEnv.GetArrayLength (entries); i++) {
+			int count = JNIEnv.GetArrayLength (entries);
+			for (int i = 0; i < count; i++) {
 				IntPtr entry = JNIEnv.GetObjectArrayElement (entries, i);
 				object key = Java.Lang.Object.GetObject (JNIEnv.CallObjectMethod (entry, id_getKey), JniHandleOwnership.TransferLocalRef, typeof (Java.Lang.Object))!;
 				result [key] = Java.Lang.Object.GetObject (JNIEnv.CallObjectMethod (entry, id_getValue), JniHandleOwnership.TransferLocalRef, typeof (Java.Lang.Object));

@@ -12,7 +12,7 @@ namespace Java.Lang
 	public class Object : IJavaObject, IDisposable
 	{
 		static readonly Dictionary<int, List<Object>> peers = new Dictionary<int, List<Object>> ();
-		static IntPtr object_class, id_toString;
+		static IntPtr object_class;
 
 		IntPtr handle;
 
@@ -94,9 +94,7 @@ namespace Java.Lang
 
 		public override string? ToString ()
 		{
-			if (id_toString == IntPtr.Zero)
-				id_toString = JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Object", ref object_class), "toString", "()Ljava/lang/String;");
-			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_toString), JniHandleOwnership.TransferLocalRef);
+			return JNIEnv.JavaToString (Handle);
 		}
 
 		/// <summary>Unregisters this peer and deletes its global reference.</summary>
