@@ -97,6 +97,21 @@ namespace Java.Lang
 			return JNIEnv.JavaToString (Handle);
 		}
 
+		/// <summary>
+		/// Equal when both stand for the same Java object, so two wrappers of one Java object (a map
+		/// key read back and an enum constant) find each other; the SDK's classes keep Java's
+		/// identity equals() and hashCode().
+		/// </summary>
+		public override bool Equals (object? obj)
+		{
+			return obj is IJavaObject other && JNIEnv.IsSameObject (Handle, other.Handle);
+		}
+
+		public override int GetHashCode ()
+		{
+			return JNIEnv.IdentityHashCode (Handle);
+		}
+
 		/// <summary>Unregisters this peer and deletes its global reference.</summary>
 		public void Dispose ()
 		{
@@ -105,7 +120,7 @@ namespace Java.Lang
 			int key = JNIEnv.IdentityHashCode (handle);
 			lock (peers) {
 				if (peers.TryGetValue (key, out var list))
-					list.Remove (this);
+					list.RemoveAll (peer => ReferenceEquals (peer, this));
 			}
 			JNIEnv.DeleteGlobalRef (handle);
 			handle = IntPtr.Zero;
