@@ -1,4 +1,6 @@
+using System;
 using System.Collections;
+using Android.Runtime;
 using Com.Cardinalcommerce.Shared.Models.Enums;
 using Com.Cardinalcommerce.Shared.Userinterfaces;
 using Xunit;
@@ -43,6 +45,21 @@ namespace GARMEREL.Edu.Dalberio.Droid.Bindings.Debito.Tests
 			Assert.Same (cancel, map [ButtonType.Cancel]);
 			var e = Assert.Throws<Java.Lang.Throwable> (() => ui.SetButtonCustomization (verify, "no-such-button"));
 			Assert.Contains ("IllegalArgumentException", e.Message);
+		}
+
+		[Fact]
+		public void ButtonMapReadBackHoldsTheSdksButtonCustomizations ()
+		{
+			var ui = new UiCustomization ();
+			IntPtr fromSdk = Sdk.New ("com/cardinalcommerce/shared/userinterfaces/ButtonCustomization", "()V");
+			Sdk.Call (ui, "com/cardinalcommerce/shared/userinterfaces/UiCustomization", "setButtonCustomization",
+				"(Lcom/cardinalcommerce/shared/userinterfaces/ButtonCustomization;Lcom/cardinalcommerce/shared/models/enums/ButtonType;)V",
+				new JValue (fromSdk), new JValue (ButtonType.Resend));
+
+			var map = ui.ButtonTypeButtonCustomizationHashMap;
+
+			Assert.Equal (ui.GetButtonCustomization ("resend"), map [ButtonType.Resend]);
+			JNIEnv.DeleteLocalRef (fromSdk);
 		}
 
 		[Fact]
