@@ -57,8 +57,10 @@ namespace GARMEREL.Edu.Dalberio.Droid.Bindings.Debito.Tests
 				new JValue (fromSdk), new JValue (ButtonType.Resend));
 
 			var map = ui.ButtonTypeButtonCustomizationHashMap;
+			var button = ui.GetButtonCustomization ("resend");
 
-			Assert.Equal (ui.GetButtonCustomization ("resend"), map [ButtonType.Resend]);
+			Assert.NotNull (button);
+			Assert.Equal (button, map [ButtonType.Resend]);
 			JNIEnv.DeleteLocalRef (fromSdk);
 		}
 
