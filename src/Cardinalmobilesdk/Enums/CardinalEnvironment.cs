@@ -117,8 +117,7 @@ namespace Com.Cardinalcommerce.Cardinalmobilesdk.Enums
                 // needed.
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_name);
-                var __rm = Java.Lang.Object.GetObject<Com.Cardinalcommerce.Cardinalmobilesdk.Enums.CardinalEnvironment> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-                return __rm;
+                return Java.Lang.Object.GetObject<Com.Cardinalcommerce.Cardinalmobilesdk.Enums.CardinalEnvironment> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
             } finally {
                 // Deleted after the call returns, because the Java method only needs the string
                 // while it runs.

@@ -117,8 +117,7 @@ namespace Com.Cardinalcommerce.Cardinalmobilesdk.Enums
                 // Stack buffer holding the single argument passed to valueOf.
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_name);
-                var __rm = Java.Lang.Object.GetObject<Com.Cardinalcommerce.Cardinalmobilesdk.Enums.CardinalRenderType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-                return __rm;
+                return Java.Lang.Object.GetObject<Com.Cardinalcommerce.Cardinalmobilesdk.Enums.CardinalRenderType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
             } finally {
                 // Freed only after the call has returned, since the Java side reads the string
                 // during the call.

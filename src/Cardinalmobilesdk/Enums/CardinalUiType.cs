@@ -90,8 +90,7 @@ namespace Com.Cardinalcommerce.Cardinalmobilesdk.Enums
             try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_name);
-                var __rm = Java.Lang.Object.GetObject<Com.Cardinalcommerce.Cardinalmobilesdk.Enums.CardinalUiType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-                return __rm;
+                return Java.Lang.Object.GetObject<Com.Cardinalcommerce.Cardinalmobilesdk.Enums.CardinalUiType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
             } finally {
                 JNIEnv.DeleteLocalRef (native_name);
             }

@@ -108,7 +108,6 @@ namespace Com.Cardinalcommerce.Shared.Models.Enums
 			// The Java string made here is a local reference owned by this method and is deleted
 			// in the finally block even if the call throws.
 			IntPtr native_name = JNIEnv.NewString (name);
-			global::Com.Cardinalcommerce.Shared.Models.Enums.ButtonType __retval;
 			try {
 				// One JValue slot on the stack holds the single String argument for the static
 				// call.
@@ -116,8 +115,7 @@ namespace Com.Cardinalcommerce.Shared.Models.Enums
 				__args [0] = new JValue (native_name);
 				// Java's Enum.valueOf throws for a name with no matching constant, so an unknown
 				// or null name fails rather than returning a default.
-				__retval = global::Java.Lang.Object.GetObject<global::Com.Cardinalcommerce.Shared.Models.Enums.ButtonType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-				return __retval;
+				return global::Java.Lang.Object.GetObject<global::Com.Cardinalcommerce.Shared.Models.Enums.ButtonType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_name);
 			}

@@ -171,14 +171,12 @@ namespace Com.Cardinalcommerce.Shared.Models.Enums
 			// This local reference is owned here and released in the finally block whether valueOf
 			// returns or throws.
 			IntPtr native_name = JNIEnv.NewString (name);
-			global::Com.Cardinalcommerce.Shared.Models.Enums.DirectoryServerID __retval;
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_name);
 				// Java's valueOf throws for a name that matches no constant, including null, so
 				// callers should expect an exception rather than a null result.
-				__retval = global::Java.Lang.Object.GetObject<global::Com.Cardinalcommerce.Shared.Models.Enums.DirectoryServerID> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-				return __retval;
+				return global::Java.Lang.Object.GetObject<global::Com.Cardinalcommerce.Shared.Models.Enums.DirectoryServerID> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Deleting the argument reference keeps repeated ValueOf calls from filling the
 				// JNI local reference table.
